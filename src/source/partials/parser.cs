@@ -17,7 +17,7 @@ namespace Samples.Math {
         Arguments args = new Arguments();
 
         char[] op = { ' ', '+', '-', '*', '/' };
-        int index = formula.IndexOfAny(op);
+        int index = formula.IndexOfAny(op, 1);
         args.Arg1 = formula.Substring(0, index);
         args.Arg2 = args.Arg1;
 
