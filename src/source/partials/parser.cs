@@ -24,7 +24,7 @@ namespace Samples.Math {
         // trim the spaces between Arg1 and the op
         while (formula[index] == ' ') index++;
 
-        args.Op = Convert.ToChar(formula.Substring(index, 1));
+        args.Op = formula[index];
         index++;
 
         // trim the spaces between the op and Arg2
